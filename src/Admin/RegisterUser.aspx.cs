@@ -1,0 +1,44 @@
+using System;
+using System.Web;
+using System.Web.Security;
+using System.Web.UI;
+using System.Web.UI.HtmlControls;
+using System.Web.UI.WebControls;
+using System.Web.UI.WebControls.WebParts;
+
+namespace CustomMembershipRole.Admin
+{
+    public partial class RegisterUser : System.Web.UI.Page
+    {
+        protected void Page_Load(object sender, EventArgs e)
+        {
+
+        }
+        protected void btnCreateUser_Click(object sender, EventArgs e) 
+        {    
+            try 
+            {      
+                //Create new User    
+                MembershipUser mu = Membership.CreateUser(txtUserName.Text, txtPassword.Text, txtEmail.Text);
+                //Create Cookie and Redirect
+                if (Membership.ValidateUser(txtUserName.Text, txtPassword.Text))  
+                {        
+                    // Issues a session-only forms authentication cookie (false means not
+                    // persistent) and redirects to the return URL or the default page.
+                    FormsAuthentication.RedirectFromLoginPage(txtUserName.Text, false);    
+                } 
+                else   
+                {        
+                    // The account now exists, but its credentials did not validate, so no cookie
+                    // is issued.
+                    Msg.Text = "Fail to Register";    
+                } 
+            }  
+            catch (Exception) 
+            {    
+                // Any exception from creating or validating the user shows this one text.
+                Msg.Text = "Passwork is not strong";  
+            }
+        }
+    }
+}

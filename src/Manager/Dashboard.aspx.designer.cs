@@ -1,0 +1,6 @@
+namespace CustomMembershipRole.Manager {
+    
+    
+    public partial class Dashboard {
+    }
+}
