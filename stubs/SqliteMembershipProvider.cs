@@ -27,6 +27,8 @@ namespace CustomMembershipRole
             requiresQuestionAndAnswer = Convert.ToBoolean(config["requiresQuestionAndAnswer"] ?? "true");
             minRequiredPasswordLength = Convert.ToInt32(config["minRequiredPasswordLength"] ?? "7");
             minRequiredNonAlphanumericCharacters = Convert.ToInt32(config["minRequiredNonalphanumericCharacters"] ?? "1");
+            Execute("CREATE TABLE IF NOT EXISTS Users (LoweredUserName TEXT PRIMARY KEY, UserName TEXT NOT NULL, Email TEXT, PasswordSalt TEXT NOT NULL, Password TEXT NOT NULL)",
+                cmd => cmd.ExecuteNonQuery());
         }
 
         public override MembershipUser CreateUser(string username, string password, string email, string passwordQuestion, string passwordAnswer, bool isApproved, object providerUserKey, out MembershipCreateStatus status)
@@ -86,10 +88,6 @@ namespace CustomMembershipRole
             using (var connection = new SqliteConnection(connectionString))
             {
                 connection.Open();
-                using (var create = new SqliteCommand("CREATE TABLE IF NOT EXISTS Users (LoweredUserName TEXT PRIMARY KEY, UserName TEXT NOT NULL, Email TEXT, PasswordSalt TEXT NOT NULL, Password TEXT NOT NULL)", connection))
-                {
-                    create.ExecuteNonQuery();
-                }
                 using (var cmd = new SqliteCommand(sql, connection))
                 {
                     return run(cmd);
