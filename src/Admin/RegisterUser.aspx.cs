@@ -16,6 +16,11 @@ namespace CustomMembershipRole.Admin
         }
         protected void btnCreateUser_Click(object sender, EventArgs e) 
         {    
+            // Without client script the validators run only here: a refused form creates no account.
+            if (!Page.IsValid)
+            {
+                return;
+            }
             try 
             {      
                 //Create new User    
@@ -34,10 +39,15 @@ namespace CustomMembershipRole.Admin
                     Msg.Text = "Fail to Register";    
                 } 
             }  
+            catch (MembershipCreateUserException ex)
+            {
+                // A weak password shows this text; any other refusal shows the provider's reason.
+                Msg.Text = ex.StatusCode == MembershipCreateStatus.InvalidPassword ? "Passwork is not strong" : ex.Message;
+            }
             catch (Exception) 
             {    
-                // Any exception from creating or validating the user shows this one text.
-                Msg.Text = "Passwork is not strong";  
+                // Any other failure from creating or validating the user.
+                Msg.Text = "Fail to Register";
             }
         }
     }
