@@ -24,7 +24,7 @@ namespace CustomMembershipRole.Admin
             try 
             {      
                 //Create new User    
-                MembershipUser mu = Membership.CreateUser(txtUserName.Text, txtPassword.Text, txtEmail.Text);
+                Membership.CreateUser(txtUserName.Text, txtPassword.Text, txtEmail.Text);
                 //Create Cookie and Redirect
                 if (Membership.ValidateUser(txtUserName.Text, txtPassword.Text))  
                 {        
